@@ -1,0 +1,9 @@
+namespace Fenvato.FareComponents
+{
+    public interface IFareShopService
+    {
+        FareSearchResult[] FareSearch(FareSearchInput input);
+
+        FareRule[] FareRuleSearch(FareDisplayRuleKey key);
+    }
+}
