@@ -18,7 +18,7 @@ namespace Fenvato.FareComponents.UAPI.uAPIAirService
         [XmlElement("DetailedBillingInformation", typeof(DetailedBillingInformation), Order=0)]
         [XmlElement("AirSolutionChangedInfo", typeof(AirSolutionChangedInfo), Order=0)]
         [XmlElement("ETR", typeof(ETR), Order=0)]
-        [XmlElement("TicketFailureInfo", typeof(TicketFailureInfo), Order=0)]
+        [XmlElement("TicketFailureInfo", typeof(typeTicketFailureInfo), Order=0)]
         public object[] Items
         {
             get
