@@ -90,6 +90,12 @@ namespace Fenvato.FareComponents.UAPI.uAPIAirService {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.17929")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.fenvato.com/schema/air_v21_0")]
     public enum typeFareRestrictionType : int {
+        
+        DaysOfWeek = 0,
+        
+        Date = 1,
+        
+        SaleDate = 2,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.17929")]
