@@ -45,9 +45,9 @@ namespace UapiAirService
                 {
                     context = listener.GetContext();
                 }
-                catch (Exception) when (!listener.IsListening)
+                catch (Exception)
                 {
-                    return;
+                    return; // the listener was stopped
                 }
                 XElement request = XDocument.Load(context.Request.InputStream).Root.Element(Soap + "Body").Elements().First();
                 XElement body;
