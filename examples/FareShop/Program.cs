@@ -1,7 +1,8 @@
-// Searches fares through IFareShopService against the uAPI air service at UAPI_AIR_SERVICE_URL.
-// Usage: search <origin> <destination> <yyyy-mm-dd> [carrier ...]
+// Searches fares, or the rules of a fare, through IFareShopService against the uAPI air service at
+// UAPI_AIR_SERVICE_URL. Usage: search <origin> <destination> <yyyy-mm-dd> [carrier ...] | rules <provider> <key>
 using System;
 using System.Linq;
+using System.ServiceModel;
 using Fenvato.FareComponents;
 using Fenvato.FareComponents.UAPI;
 
@@ -24,7 +25,19 @@ if (args.Length >= 4 && args[0] == "search")
             Console.WriteLine($"    {pricing.PassengerType} {pricing.TotalFareAmount}");
     }
 }
+else if (args.Length == 3 && args[0] == "rules")
+{
+    try
+    {
+        foreach (FareRule rule in service.FareRuleSearch(new FareDisplayRuleKey { ProviderCode = args[1], Value = args[2] }))
+            Console.WriteLine($"{rule.Category} {rule.Type}: {rule.Value}");
+    }
+    catch (FaultException fault)
+    {
+        Console.WriteLine(fault.Message);
+    }
+}
 else
 {
-    Console.WriteLine("usage: search <origin> <destination> <yyyy-mm-dd> [carrier ...]");
+    Console.WriteLine("usage: search <origin> <destination> <yyyy-mm-dd> [carrier ...] | rules <provider> <key>");
 }

@@ -53,6 +53,8 @@ namespace UapiAirService
                 XElement body;
                 if (request.Name == Air + "AirFareDisplayReq")
                     body = FareDisplay(request, fares);
+                else if (request.Name == Air + "AirFareRulesReq")
+                    body = FareRules(request.Element(Air + "AirFareDisplayRuleKey"), fares);
                 else
                     body = Fault("Unsupported request " + request.Name.LocalName);
                 context.Response.StatusCode = body.Name == Soap + "Fault" ? 500 : 200;
@@ -102,6 +104,16 @@ namespace UapiAirService
                 response.Add(display);
             }
             return response;
+        }
+
+        // The rules of the fare whose rule key matches; a key that no fare has is a fault.
+        private static XElement FareRules(XElement key, List<XElement> fares)
+        {
+            XElement fare = fares.FirstOrDefault(f => f.Element(Air + "AirFareDisplayRuleKey").Value == key?.Value
+                && (string)f.Element(Air + "AirFareDisplayRuleKey").Attribute("ProviderCode") == (string)key.Attribute("ProviderCode"));
+            if (fare == null)
+                return Fault("No fare has the rule key " + key?.Value);
+            return new XElement(Air + "AirFareRulesRsp", fare.Elements(Air + "FareRule"));
         }
 
         private static XElement Fault(string message)

@@ -2,6 +2,7 @@ using System;
 using System.Linq;
 using System.Net;
 using System.Net.Sockets;
+using System.ServiceModel;
 using Fenvato.FareComponents.UAPI;
 using Xunit;
 
@@ -128,6 +129,27 @@ namespace Fenvato.FareComponents.Tests
             input.Destination = "SFO";
 
             Assert.Empty(service.FareSearch(input));
+        }
+
+        [Fact]
+        public void FareRuleSearch_with_the_key_of_a_fare_returns_that_fares_rules()
+        {
+            FareSearchResult fare = service.FareSearch(JfkToLax()).Single(found => found.FareBasis == "QNEG7");
+
+            FareRule[] rules = service.FareRuleSearch(fare.FareDisplayRuleKey);
+
+            Assert.Equal(new[] { "1", "16" }, rules.Select(rule => rule.Category));
+            Assert.Equal("Penalties", rules[1].Type);
+            Assert.Equal("Non-refundable. No changes.", rules[1].Value);
+        }
+
+        [Fact]
+        public void FareRuleSearch_with_an_unknown_key_ends_in_a_fault()
+        {
+            var key = new FareDisplayRuleKey { ProviderCode = "1G", Value = "NO-SUCH-KEY" };
+
+            var fault = Assert.ThrowsAny<FaultException>(() => service.FareRuleSearch(key));
+            Assert.Contains("NO-SUCH-KEY", fault.Message);
         }
     }
 }

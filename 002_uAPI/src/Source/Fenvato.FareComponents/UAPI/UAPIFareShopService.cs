@@ -60,7 +60,14 @@ namespace Fenvato.FareComponents.UAPI
 
         public FareRule[] FareRuleSearch(FareDisplayRuleKey key)
         {
-            throw new NotImplementedException();
+            var request = new AirFareRulesReq { AirFareDisplayRuleKey = ToRuleKey(key) };
+            AirFareRulesRsp response;
+            using (var client = new AirFareRulesPortTypeClient(new BasicHttpBinding(), new EndpointAddress(serviceUrl)))
+            {
+                response = client.service(request);
+            }
+            return (response.FareRule ?? new uAPIAirService.FareRule[0])
+                .Select(rule => new FareRule { Category = rule.Category, Type = rule.Type, Value = rule.Value }).ToArray();
         }
 
         private static AirFareDisplayRuleKey ToRuleKey(FareDisplayRuleKey key)
