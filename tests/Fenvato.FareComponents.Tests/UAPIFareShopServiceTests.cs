@@ -64,6 +64,11 @@ namespace Fenvato.FareComponents.Tests
             Assert.Equal("JFK-AA-LAX", y26.FareRoutingInformation);
             Assert.Equal("2475 maximum permitted miles", y26.FareMileageInformation);
             Assert.True(y26.MileOrRouteBasedFareSpecified);
+            Assert.Equal("Route", fares[2].MileOrRouteBasedFare);
+            Assert.True(y26.GlobalIndicatorSpecified);
+            Assert.Equal("US", y26.GlobalIndicator);
+            Assert.True(fares[1].TripTypeSpecified);
+            Assert.Equal(JourneyTypeEnum.Return, fares[1].TripType);
             Assert.Equal("Also bookable in B on AA shuttle flights", y26.AddtionalBookingCodeInformation);
             Assert.Equal(new[] { "ADT", "CNN" }, y26.FarePricing.Select(pricing => pricing.PassengerType));
             Assert.Equal("USD263.00", y26.FarePricing[1].TotalFareAmount);

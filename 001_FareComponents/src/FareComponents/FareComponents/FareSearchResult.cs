@@ -25,9 +25,11 @@ namespace Fenvato.FareComponents
         public string FareTypeCode { get; set; }
         public bool FlightRestricted { get; set; }
         public bool FlightRestrictedSpecified { get; set; }
+        public string GlobalIndicator { get; set; }
         public bool GlobalIndicatorSpecified { get; set; }
         public bool InstantPurchase { get; set; }
         public bool InstantPurchaseSpecified { get; set; }
+        public string MileOrRouteBasedFare { get; set; }
         public bool MileOrRouteBasedFareSpecified { get; set; }
         public string Origin { get; set; }
         public bool SpecialFare { get; set; }
@@ -36,6 +38,7 @@ namespace Fenvato.FareComponents
         public bool StopoversRestrictedSpecified { get; set; }
         public bool TransfersRestricted { get; set; }
         public bool TransfersRestrictedSpecified { get; set; }
+        public JourneyTypeEnum TripType { get; set; }
         public bool TripTypeSpecified { get; set; }
         public FareDisplayRuleKey FareDisplayRuleKey { get; set; }
     }

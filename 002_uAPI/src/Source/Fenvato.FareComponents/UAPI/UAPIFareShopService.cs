@@ -112,9 +112,11 @@ namespace Fenvato.FareComponents.UAPI
                 FareTypeCode = fare.FareTypeCode,
                 FlightRestricted = fare.FlightRestricted,
                 FlightRestrictedSpecified = fare.FlightRestrictedSpecified,
+                GlobalIndicator = fare.GlobalIndicator.ToString(),
                 GlobalIndicatorSpecified = fare.GlobalIndicatorSpecified,
                 InstantPurchase = fare.InstantPurchase,
                 InstantPurchaseSpecified = fare.InstantPurchaseSpecified,
+                MileOrRouteBasedFare = fare.MileOrRouteBasedFare.ToString(),
                 MileOrRouteBasedFareSpecified = fare.MileOrRouteBasedFareSpecified,
                 Origin = fare.Origin,
                 SpecialFare = fare.SpecialFare,
@@ -123,6 +125,7 @@ namespace Fenvato.FareComponents.UAPI
                 StopoversRestrictedSpecified = fare.StopoversRestrictedSpecified,
                 TransfersRestricted = fare.TransfersRestricted,
                 TransfersRestrictedSpecified = fare.TransfersRestrictedSpecified,
+                TripType = Enum.Parse<JourneyTypeEnum>(fare.TripType.ToString()),
                 TripTypeSpecified = fare.TripTypeSpecified,
                 FareDisplayRuleKey = fare.AirFareDisplayRuleKey == null ? null : new FareDisplayRuleKey
                 {
