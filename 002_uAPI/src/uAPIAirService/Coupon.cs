@@ -356,7 +356,7 @@ namespace Fenvato.FareComponents.UAPI.uAPIAirService
             PropertyChangedEventHandler changedEventHandler = this.PropertyChanged;
             if (changedEventHandler != null)
             {
-                changedEventHandler((object)this, new PropertyChangedEventArgs(propertyName));
+                changedEventHandler(this, new PropertyChangedEventArgs(propertyName));
             }
         }
     }

@@ -614,7 +614,7 @@ namespace Fenvato.FareComponents.UAPI.uAPIAirService
             PropertyChangedEventHandler changedEventHandler = PropertyChanged;
             if (changedEventHandler != null)
             {
-                changedEventHandler((object)this, new PropertyChangedEventArgs(propertyName));
+                changedEventHandler(this, new PropertyChangedEventArgs(propertyName));
             }
         }
     }
